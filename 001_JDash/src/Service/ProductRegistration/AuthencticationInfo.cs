@@ -1,0 +1,6 @@
+namespace JDash.Service.ProductRegistration
+{
+    public class AuthencticationInfo
+    {
+    }
+}
