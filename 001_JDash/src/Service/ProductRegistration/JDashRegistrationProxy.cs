@@ -9,11 +9,19 @@ namespace JDash.Service.ProductRegistration
         public ProductRegistrationInfoRet RegisterProduct(ProductRegistrationInfo info, AuthencticationInfo authInfo)
         {
             var client = new JDashRegistrationServiceClient();
-            client.Open();
-            using (new OperationContextScope(client.InnerChannel))
+            try
             {
-                OperationContext.Current.OutgoingMessageHeaders.Add(MessageHeader.CreateHeader("AuthencticationInfo", "http://tempuri.org/", authInfo));
-                return client.RegisterProduct(info);
+                client.Open();
+                using (new OperationContextScope(client.InnerChannel))
+                {
+                    OperationContext.Current.OutgoingMessageHeaders.Add(MessageHeader.CreateHeader("AuthencticationInfo", "http://tempuri.org/", authInfo));
+                    return client.RegisterProduct(info);
+                }
+            }
+            finally
+            {
+                // The answer or the fault is in hand: drop the channel without a closing exchange that could hide the fault.
+                client.Abort();
             }
         }
     }
